@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls;
+
+[Guid("5D503BD1-C222-45AF-B55A-805D2792C1BC")]
+[InterfaceType(2)]
+[ComImport]
+public interface _DTaskbarManagerEvents
+{
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls;
+
+[Guid("259530A6-C457-4C97-AFC0-1AA9A2CA449E")]
+[InterfaceType(2)]
+[ComImport]
+public interface _DTrayIconEvents
+{
+}

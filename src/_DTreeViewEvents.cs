@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls;
+
+[Guid("ADD59ADE-8979-4B3E-B27D-8BAE35E87187")]
+[InterfaceType(2)]
+[ComImport]
+public interface _DTreeViewEvents
+{
+}
