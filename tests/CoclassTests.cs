@@ -22,17 +22,21 @@ public class CoclassTests
 	{
 		var styles = new TagCloudsStylesClass();
 		styles.InitDefaultStyles();
+		styles.Remove(2);
 		var style = styles.CreateStyle();
 		style.Score = 9;
 		styles.Add(style);
-		styles.Remove(2);
-		styles.SetStyle(style);
+		var other = styles.CreateStyle();
+		other.Score = 9;
+		styles.Add(other);
+		Assert.Same(style, styles.GetStyle(9));
+		styles.SetStyle(other);
 		var scores = new List<int>();
 		foreach (TagCloudStyle each in styles)
 			scores.Add(each.Score);
 		Assert.Equal(new[] { 1, 3, 4, 5, 9 }, scores);
 		Assert.False(styles.ScoreExists(2));
-		Assert.Same(style, styles.GetStyle(9));
+		Assert.Same(other, styles.GetStyle(9));
 		styles.RemoveAll();
 		Assert.False(styles.ScoreExists(1));
 	}
