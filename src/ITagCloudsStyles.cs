@@ -15,7 +15,7 @@ public interface ITagCloudsStyles : global::System.Collections.IEnumerable
 
 	[DispId(2)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-	void Add([MarshalAs(UnmanagedType.Interface)] TagCloudStyle __MIDL_0014);
+	void Add([MarshalAs(UnmanagedType.Interface)] TagCloudStyle Style);
 
 	[DispId(3)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -32,7 +32,7 @@ public interface ITagCloudsStyles : global::System.Collections.IEnumerable
 
 	[DispId(6)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-	void SetStyle([MarshalAs(UnmanagedType.Interface)] TagCloudStyle __MIDL_0015);
+	void SetStyle([MarshalAs(UnmanagedType.Interface)] TagCloudStyle Style);
 
 	[DispId(7)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -20,7 +20,7 @@ public class TagCloudsStylesClass : ITagCloudsStyles, TagCloudsStyles, global::S
 
 	[DispId(2)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-	public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] TagCloudStyle __MIDL_0014);
+	public virtual extern void Add([MarshalAs(UnmanagedType.Interface)] TagCloudStyle Style);
 
 	/// <summary>
 	/// Styles are keyed by score, so Remove, GetStyle and ScoreExists all take the same integer
@@ -41,7 +41,7 @@ public class TagCloudsStylesClass : ITagCloudsStyles, TagCloudsStyles, global::S
 
 	[DispId(6)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-	public virtual extern void SetStyle([MarshalAs(UnmanagedType.Interface)] TagCloudStyle __MIDL_0015);
+	public virtual extern void SetStyle([MarshalAs(UnmanagedType.Interface)] TagCloudStyle Style);
 
 	[DispId(7)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
