@@ -7,7 +7,7 @@ namespace XtremeSuiteControls;
 [Guid("7AC4A50A-F490-4C5E-98BA-A67FDB975916")]
 [InterfaceType(2)]
 [ComImport]
-public interface ITagCloudsStyles : global::System.Collections.IEnumerable
+public interface ITagCloudsStyles : System.Collections.IEnumerable
 {
 	[DispId(1)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -47,5 +47,5 @@ public interface ITagCloudsStyles : global::System.Collections.IEnumerable
 	[TypeLibFunc(1)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-	new global::System.Collections.IEnumerator GetEnumerator();
+	new System.Collections.IEnumerator GetEnumerator();
 }

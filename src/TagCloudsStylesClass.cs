@@ -12,7 +12,7 @@ namespace XtremeSuiteControls;
 [Guid("7fba1c9f-5d54-417d-a6b5-9d2832ea1049")]
 [ComImport]
 [ClassInterface(ClassInterfaceType.None)]
-public class TagCloudsStylesClass : ITagCloudsStyles, TagCloudsStyles, global::System.Collections.IEnumerable
+public class TagCloudsStylesClass : ITagCloudsStyles, TagCloudsStyles, System.Collections.IEnumerable
 {
 	[DispId(1)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -60,5 +60,5 @@ public class TagCloudsStylesClass : ITagCloudsStyles, TagCloudsStyles, global::S
 	[TypeLibFunc(1)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-	public virtual extern global::System.Collections.IEnumerator GetEnumerator();
+	public virtual extern System.Collections.IEnumerator GetEnumerator();
 }
