@@ -11,6 +11,11 @@ static class EnumVariant
 	const int S_OK = 0, S_FALSE = 1, E_NOINTERFACE = unchecked((int)0x80004002);
 	static readonly Guid IID_IUnknown = new("00000000-0000-0000-C000-000000000046"), IID_IEnumVARIANT = new("00020404-0000-0000-C000-000000000046");
 
+	delegate int UnknownMethod(IntPtr self);
+	delegate int QueryInterfaceMethod(IntPtr self, ref Guid riid, out IntPtr ppv);
+	delegate int NextMethod(IntPtr self, int celt, IntPtr rgVar, IntPtr pceltFetched);
+	delegate int SkipMethod(IntPtr self, int celt);
+
 	// IEnumVARIANT's slots up to Reset, the last that Mono calls; kept here while they may be called.
 	static readonly Delegate[] methods = { new QueryInterfaceMethod(QueryInterface), new UnknownMethod(AddRef), new UnknownMethod(Release), new NextMethod(Next), new SkipMethod(Skip), new UnknownMethod(Reset) };
 	static readonly IntPtr vtable = Marshal.AllocHGlobal(methods.Length * IntPtr.Size);

@@ -1,6 +1,0 @@
-// Stand-in for the Windows COM control server: a method of EnumVariant's vtable.
-using System;
-
-namespace XtremeSuiteControls.Stubs;
-
-delegate int UnknownMethod(IntPtr self);
