@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 [Guid("7AC4A50A-F490-4C5E-98BA-A67FDB975916")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface ITagCloudsStyles : System.Collections.IEnumerable
 {
@@ -44,7 +44,7 @@ public interface ITagCloudsStyles : System.Collections.IEnumerable
 	TagCloudStyle CreateStyle();
 
 	[DispId(-4)]
-	[TypeLibFunc(1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	new System.Collections.IEnumerator GetEnumerator();

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 [Guid("80508298-E351-496F-BD27-ADC198365660")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface IToolTipContext
 {

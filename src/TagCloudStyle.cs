@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 [Guid("C033001D-D25C-49FA-B4ED-179C66366472")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface TagCloudStyle
 {

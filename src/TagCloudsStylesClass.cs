@@ -8,7 +8,7 @@ namespace XtremeSuiteControls;
 /// COM coclass for the tag-cloud style collection. Members are resolved by DispId, so renaming a
 /// method here is harmless but changing a DispId breaks the binding.
 /// </summary>
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [Guid("7fba1c9f-5d54-417d-a6b5-9d2832ea1049")]
 [ComImport]
 [ClassInterface(ClassInterfaceType.None)]
@@ -57,7 +57,7 @@ public class TagCloudsStylesClass : ITagCloudsStyles, TagCloudsStyles, System.Co
 	/// IEnumVARIANT so that foreach works over the styles.
 	/// </summary>
 	[DispId(-4)]
-	[TypeLibFunc(1)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 	[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	public virtual extern System.Collections.IEnumerator GetEnumerator();

@@ -5,11 +5,11 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 /// <summary>
-/// Dispatch-only interface (InterfaceType 2), so calls go through IDispatch by DispId.
+/// Dispatch-only interface (InterfaceIsIDispatch), so calls go through IDispatch by DispId.
 /// </summary>
 [Guid("AE890313-E400-4DA2-AEF5-CF1DD59DCD3B")]
-[TypeLibType(4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface TaskbarManagerJumpList
 {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 [Guid("F2899A26-7993-4960-90ED-2F04CB6214C6")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface _DTaskDialog
 {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 [Guid("27F807CE-08FC-40E4-B9DC-B7E9E70981B6")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface _DTrayIcon
 {

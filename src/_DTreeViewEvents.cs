@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls;
 
 [Guid("ADD59ADE-8979-4B3E-B27D-8BAE35E87187")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [ComImport]
 public interface _DTreeViewEvents
 {

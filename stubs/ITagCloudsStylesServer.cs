@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace XtremeSuiteControls.Stubs;
 
 [Guid("7AC4A50A-F490-4C5E-98BA-A67FDB975916")]
-[InterfaceType(2)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface ITagCloudsStylesServer
 {
 	[PreserveSig]
